@@ -1,0 +1,108 @@
+internal sealed class ShortValue : ValueNode
+{
+  private short amount;
+
+  public short Amount()
+  {
+    return this.amount;
+  }
+
+  public void Amount(short value)
+  {
+    this.amount = value;
+  }
+
+  [System.Runtime.CompilerServices.SpecialName]
+  public override object GetObjectValue()
+  {
+    return this.Amount();
+  }
+
+  [System.Runtime.CompilerServices.SpecialName]
+  public override void Assign(object value)
+  {
+    if (value is int)
+      this.Amount((short) (int) value);
+    else if (value is long)
+      this.Amount((short) (long) value);
+    else if (value is ushort)
+      this.Amount((short) (ushort) value);
+    else if (value is uint)
+      this.Amount((short) (uint) value);
+    else if (value is ulong)
+      this.Amount((short) (ulong) value);
+    else if (value is float)
+      this.Amount((short) (float) value);
+    else if (value is double)
+      this.Amount((short) (double) value);
+    else
+      this.Amount(System.Convert.ToInt16(value));
+  }
+
+  public override ValueNode Copy()
+  {
+    ShortValue copy = new ShortValue();
+    copy.Amount(this.amount);
+    copy.fd(this.fd());
+    return copy;
+  }
+
+  [System.Runtime.CompilerServices.SpecialName]
+  public override ValueKind GetKind()
+  {
+    return ValueKind.ShortValue;
+  }
+
+  public override ValueNode Assign(ValueNode source)
+  {
+    this.fd(source.fd());
+    switch (source.GetKind())
+    {
+      case ValueKind.BoolNode:
+        this.Amount((short) System.Convert.ToByte(((BoolNode) source).vp()));
+        break;
+      case ValueKind.Int16Variant:
+        this.Amount((short) ((Int16Variant) source).ff());
+        break;
+      case ValueKind.Int64Variant:
+        this.Amount((short) ((Int64Variant) source).ys());
+        break;
+      case ValueKind.ShortValue:
+        this.Amount(((ShortValue) source).Amount());
+        break;
+      case ValueKind.UInt32Variant:
+        this.Amount((short) ((UInt32Variant) source).vr());
+        break;
+      case ValueKind.Int64Value:
+        this.Amount((short) ((Int64Value) source).GetValue());
+        break;
+      case ValueKind.DecimalValue:
+        this.Amount(System.Convert.ToInt16((object) ((DecimalValue) source).yq()));
+        break;
+      case ValueKind.UShortVariant:
+        this.Amount((short) ((UShortVariant) source).GetValue());
+        break;
+      case ValueKind.DecimalVariant:
+        this.Amount((short) ((DecimalVariant) source).apm());
+        break;
+      case ValueKind.SingleVariant:
+        this.Amount((short) ((SingleVariant) source).gu());
+        break;
+      case ValueKind.DoubleNode:
+        this.Amount((short) ((DoubleNode) source).aig());
+        break;
+      case ValueKind.FloatNode:
+        this.Amount((short) ((FloatNode) source).apk());
+        break;
+      case ValueKind.IntPtrValue:
+        this.Amount((short) (int) (System.IntPtr) ((IntPtrValue) source).vu());
+        break;
+      case ValueKind.StringValue:
+        this.Amount(System.Convert.ToInt16(((StringValue) source).app()));
+        break;
+      default:
+        throw new System.ArgumentOutOfRangeException();
+    }
+    return this;
+  }
+}
