@@ -13,7 +13,7 @@ internal sealed class ShortValue : ValueNode
   }
 
   [System.Runtime.CompilerServices.SpecialName]
-  public override object GetObjectValue()
+  public override object GetBoxedValue()
   {
     return this.Amount();
   }
@@ -50,7 +50,7 @@ internal sealed class ShortValue : ValueNode
   [System.Runtime.CompilerServices.SpecialName]
   public override ValueKind GetKind()
   {
-    return ValueKind.ShortValue;
+    return ValueKind.Short;
   }
 
   public override ValueNode Assign(ValueNode source)
@@ -58,46 +58,46 @@ internal sealed class ShortValue : ValueNode
     this.fd(source.fd());
     switch (source.GetKind())
     {
-      case ValueKind.BoolNode:
+      case ValueKind.Boolean:
         this.Amount((short) System.Convert.ToByte(((BoolNode) source).vp()));
         break;
-      case ValueKind.Int16Variant:
+      case ValueKind.Int16:
         this.Amount((short) ((Int16Variant) source).ff());
         break;
-      case ValueKind.Int64Variant:
+      case ValueKind.Long:
         this.Amount((short) ((Int64Variant) source).ys());
         break;
-      case ValueKind.ShortValue:
+      case ValueKind.Short:
         this.Amount(((ShortValue) source).Amount());
         break;
-      case ValueKind.UInt32Variant:
+      case ValueKind.UInt32:
         this.Amount((short) ((UInt32Variant) source).vr());
         break;
-      case ValueKind.Int64Value:
+      case ValueKind.Int64:
         this.Amount((short) ((Int64Value) source).GetValue());
         break;
-      case ValueKind.DecimalValue:
+      case ValueKind.Numeric:
         this.Amount(System.Convert.ToInt16((object) ((DecimalValue) source).yq()));
         break;
-      case ValueKind.UShortVariant:
+      case ValueKind.UInt16:
         this.Amount((short) ((UShortVariant) source).GetValue());
         break;
-      case ValueKind.DecimalVariant:
+      case ValueKind.Decimal:
         this.Amount((short) ((DecimalVariant) source).apm());
         break;
-      case ValueKind.SingleVariant:
+      case ValueKind.Single:
         this.Amount((short) ((SingleVariant) source).gu());
         break;
-      case ValueKind.DoubleNode:
+      case ValueKind.Double:
         this.Amount((short) ((DoubleNode) source).aig());
         break;
-      case ValueKind.FloatNode:
+      case ValueKind.Float:
         this.Amount((short) ((FloatNode) source).apk());
         break;
-      case ValueKind.IntPtrValue:
+      case ValueKind.IntPtr:
         this.Amount((short) (int) (System.IntPtr) ((IntPtrValue) source).vu());
         break;
-      case ValueKind.StringValue:
+      case ValueKind.String:
         this.Amount(System.Convert.ToInt16(((StringValue) source).app()));
         break;
       default:

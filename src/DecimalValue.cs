@@ -1,0 +1,26 @@
+using System;
+
+internal sealed class DecimalValue : ValueNode
+{
+	public decimal yq()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.Numeric;
+	}
+
+	public override object GetBoxedValue()
+	{
+		return this.yq();
+	}
+
+	public override void Assign(object A)
+	{
+		this.value = Convert.ToDecimal(A);
+	}
+
+	private decimal value;
+}

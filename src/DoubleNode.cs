@@ -1,0 +1,26 @@
+using System;
+
+internal sealed class DoubleNode : ValueNode
+{
+	public double aig()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.Double;
+	}
+
+	public override object GetBoxedValue()
+	{
+		return this.aig();
+	}
+
+	public override void Assign(object A)
+	{
+		this.value = Convert.ToDouble(A);
+	}
+
+	private double value;
+}

@@ -1,0 +1,26 @@
+using System;
+
+internal sealed class IntPtrValue : ValueNode
+{
+	public IntPtr vu()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.IntPtr;
+	}
+
+	public override object GetBoxedValue()
+	{
+		return this.vu();
+	}
+
+	public override void Assign(object A)
+	{
+		this.value = A is IntPtr ? (IntPtr)A : new IntPtr(Convert.ToInt64(A));
+	}
+
+	private IntPtr value;
+}

@@ -1,0 +1,26 @@
+using System;
+
+internal sealed class StringValue : ValueNode
+{
+	public string app()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.String;
+	}
+
+	public override object GetBoxedValue()
+	{
+		return this.app();
+	}
+
+	public override void Assign(object A)
+	{
+		this.value = Convert.ToString(A);
+	}
+
+	private string value;
+}

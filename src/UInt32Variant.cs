@@ -1,0 +1,26 @@
+using System;
+
+internal sealed class UInt32Variant : ValueNode
+{
+	public uint vr()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.UInt32;
+	}
+
+	public override object GetBoxedValue()
+	{
+		return this.vr();
+	}
+
+	public override void Assign(object A)
+	{
+		this.value = Convert.ToUInt32(A);
+	}
+
+	private uint value;
+}

@@ -1,0 +1,34 @@
+using System;
+
+internal abstract class ValueNode
+{
+	public Type fd()
+	{
+		return this.type;
+	}
+
+	public void fd(Type A)
+	{
+		this.type = A;
+	}
+
+	public abstract ValueKind GetKind();
+
+	public abstract object GetBoxedValue();
+
+	public abstract void Assign(object A);
+
+	public virtual ValueNode Copy()
+	{
+		return (ValueNode)this.MemberwiseClone();
+	}
+
+	public virtual ValueNode Assign(ValueNode A)
+	{
+		this.fd(A.fd());
+		this.Assign(A.GetBoxedValue());
+		return this;
+	}
+
+	private Type type;
+}
