@@ -25,12 +25,8 @@ internal sealed class Bootstrap
 
 	public object bic(object A, string B, object[] C)
 	{
-		var D = A as MethodInfo;
-		if (D == null || !D.ReturnType.IsValueType || D.ReturnType == typeof(void))
-		{
-			return null;
-		}
-		return Activator.CreateInstance(D.ReturnType);
+		var D = ((MethodInfo)A).ReturnType;
+		return D.IsValueType ? Activator.CreateInstance(D) : null;
 	}
 
 	private static readonly Bootstrap instance = new Bootstrap();
