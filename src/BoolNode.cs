@@ -2,7 +2,7 @@ using System;
 
 internal sealed class BoolNode : ValueNode
 {
-	public bool vp()
+	public bool GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class BoolNode : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.vp();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -2,7 +2,7 @@ using System;
 
 internal sealed class DecimalValue : ValueNode
 {
-	public decimal yq()
+	public decimal GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class DecimalValue : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.yq();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -2,7 +2,7 @@ using System;
 
 internal sealed class DecimalVariant : ValueNode
 {
-	public decimal apm()
+	public decimal GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class DecimalVariant : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.apm();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

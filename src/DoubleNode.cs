@@ -2,7 +2,7 @@ using System;
 
 internal sealed class DoubleNode : ValueNode
 {
-	public double aig()
+	public double GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class DoubleNode : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.aig();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -2,7 +2,7 @@ using System;
 
 internal sealed class FloatNode : ValueNode
 {
-	public float apk()
+	public float GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class FloatNode : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.apk();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -2,7 +2,7 @@ using System;
 
 internal sealed class Int16Variant : ValueNode
 {
-	public short ff()
+	public short GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class Int16Variant : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.ff();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

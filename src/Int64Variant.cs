@@ -2,7 +2,7 @@ using System;
 
 internal sealed class Int64Variant : ValueNode
 {
-	public long ys()
+	public long GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class Int64Variant : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.ys();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

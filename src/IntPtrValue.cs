@@ -2,7 +2,7 @@ using System;
 
 internal sealed class IntPtrValue : ValueNode
 {
-	public IntPtr vu()
+	public IntPtr GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class IntPtrValue : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.vu();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -59,46 +59,46 @@ internal sealed class ShortValue : ValueNode
     switch (source.GetKind())
     {
       case ValueKind.Boolean:
-        this.Amount((short) System.Convert.ToByte(((BoolNode) source).vp()));
+        this.Amount((short) System.Convert.ToByte(((BoolNode) source).GetValue()));
         break;
       case ValueKind.Int16:
-        this.Amount((short) ((Int16Variant) source).ff());
+        this.Amount((short) ((Int16Variant) source).GetValue());
         break;
       case ValueKind.Long:
-        this.Amount((short) ((Int64Variant) source).ys());
+        this.Amount((short) ((Int64Variant) source).GetValue());
         break;
       case ValueKind.Short:
         this.Amount(((ShortValue) source).Amount());
         break;
       case ValueKind.UInt32:
-        this.Amount((short) ((UInt32Variant) source).vr());
+        this.Amount((short) ((UInt32Variant) source).GetValue());
         break;
       case ValueKind.Int64:
         this.Amount((short) ((Int64Value) source).GetValue());
         break;
       case ValueKind.Numeric:
-        this.Amount(System.Convert.ToInt16((object) ((DecimalValue) source).yq()));
+        this.Amount(System.Convert.ToInt16((object) ((DecimalValue) source).GetValue()));
         break;
       case ValueKind.UInt16:
         this.Amount((short) ((UShortVariant) source).GetValue());
         break;
       case ValueKind.Decimal:
-        this.Amount((short) ((DecimalVariant) source).apm());
+        this.Amount((short) ((DecimalVariant) source).GetValue());
         break;
       case ValueKind.Single:
-        this.Amount((short) ((SingleVariant) source).gu());
+        this.Amount((short) ((SingleVariant) source).GetValue());
         break;
       case ValueKind.Double:
-        this.Amount((short) ((DoubleNode) source).aig());
+        this.Amount((short) ((DoubleNode) source).GetValue());
         break;
       case ValueKind.Float:
-        this.Amount((short) ((FloatNode) source).apk());
+        this.Amount((short) ((FloatNode) source).GetValue());
         break;
       case ValueKind.IntPtr:
-        this.Amount((short) (int) (System.IntPtr) ((IntPtrValue) source).vu());
+        this.Amount((short) (int) (System.IntPtr) ((IntPtrValue) source).GetValue());
         break;
       case ValueKind.String:
-        this.Amount(System.Convert.ToInt16(((StringValue) source).app()));
+        this.Amount(System.Convert.ToInt16(((StringValue) source).GetValue()));
         break;
       default:
         throw new System.ArgumentOutOfRangeException();

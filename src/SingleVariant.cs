@@ -2,7 +2,7 @@ using System;
 
 internal sealed class SingleVariant : ValueNode
 {
-	public float gu()
+	public float GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class SingleVariant : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.gu();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

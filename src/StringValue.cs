@@ -2,7 +2,7 @@ using System;
 
 internal sealed class StringValue : ValueNode
 {
-	public string app()
+	public string GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class StringValue : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.app();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

@@ -2,7 +2,7 @@ using System;
 
 internal sealed class UInt32Variant : ValueNode
 {
-	public uint vr()
+	public uint GetValue()
 	{
 		return this.value;
 	}
@@ -14,7 +14,7 @@ internal sealed class UInt32Variant : ValueNode
 
 	public override object GetBoxedValue()
 	{
-		return this.vr();
+		return this.GetValue();
 	}
 
 	public override void Assign(object A)

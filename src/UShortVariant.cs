@@ -78,13 +78,13 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.Boolean:
 		{
 			var boolNode = (BoolNode)A;
-			this.SetValue((ushort)Convert.ToByte(boolNode.vp()));
+			this.SetValue((ushort)Convert.ToByte(boolNode.GetValue()));
 			break;
 		}
 		case ValueKind.Int16:
 		{
 			var int16Variant = (Int16Variant)A;
-			this.SetValue((ushort)int16Variant.ff());
+			this.SetValue((ushort)int16Variant.GetValue());
 			break;
 		}
 		case ValueKind.Short:
@@ -96,13 +96,13 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.UInt32:
 		{
 			var uint32Variant = (UInt32Variant)A;
-			this.SetValue((ushort)uint32Variant.vr());
+			this.SetValue((ushort)uint32Variant.GetValue());
 			break;
 		}
 		case ValueKind.Long:
 		{
 			var int64Variant = (Int64Variant)A;
-			this.SetValue((ushort)int64Variant.ys());
+			this.SetValue((ushort)int64Variant.GetValue());
 			break;
 		}
 		case ValueKind.UInt16:
@@ -114,7 +114,7 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.Decimal:
 		{
 			var decimalVariant = (DecimalVariant)A;
-			this.SetValue((ushort)decimalVariant.apm());
+			this.SetValue((ushort)decimalVariant.GetValue());
 			break;
 		}
 		case ValueKind.Int64:
@@ -126,25 +126,25 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.Single:
 		{
 			var singleVariant = (SingleVariant)A;
-			this.SetValue((ushort)singleVariant.gu());
+			this.SetValue((ushort)singleVariant.GetValue());
 			break;
 		}
 		case ValueKind.Numeric:
 		{
 			var decimalValue = (DecimalValue)A;
-			this.SetValue(Convert.ToUInt16(decimalValue.yq()));
+			this.SetValue(Convert.ToUInt16(decimalValue.GetValue()));
 			break;
 		}
 		case ValueKind.String:
 		{
 			var stringValue = (StringValue)A;
-			this.SetValue(Convert.ToUInt16(stringValue.app()));
+			this.SetValue(Convert.ToUInt16(stringValue.GetValue()));
 			break;
 		}
 		case ValueKind.IntPtr:
 		{
 			var intPtrValue = (IntPtrValue)A;
-			this.SetValue((ushort)((IntPtr)intPtrValue.vu()).ToInt32());
+			this.SetValue((ushort)((IntPtr)intPtrValue.GetValue()).ToInt32());
 			break;
 		}
 		case ValueKind.UIntPtr:
@@ -156,13 +156,13 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.Float:
 		{
 			var floatNode = (FloatNode)A;
-			this.SetValue((ushort)floatNode.apk());
+			this.SetValue((ushort)floatNode.GetValue());
 			break;
 		}
 		case ValueKind.Double:
 		{
 			var doubleNode = (DoubleNode)A;
-			this.SetValue((ushort)doubleNode.aig());
+			this.SetValue((ushort)doubleNode.GetValue());
 			break;
 		}
 		default:
