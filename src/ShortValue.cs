@@ -43,7 +43,7 @@ internal sealed class ShortValue : ValueNode
   {
     ShortValue copy = new ShortValue();
     copy.Amount(this.amount);
-    copy.fd(this.fd());
+    copy.DataType(this.DataType());
     return copy;
   }
 
@@ -55,7 +55,7 @@ internal sealed class ShortValue : ValueNode
 
   public override ValueNode Assign(ValueNode source)
   {
-    this.fd(source.fd());
+    this.DataType(source.DataType());
     switch (source.GetKind())
     {
       case ValueKind.Boolean:

@@ -61,7 +61,7 @@ internal sealed class UShortVariant : ValueNode
 	{
 		var copy = new UShortVariant();
 		copy.SetValue(this.value);
-		copy.fd(this.fd());
+		copy.DataType(this.DataType());
 		return copy;
 	}
 
@@ -72,7 +72,7 @@ internal sealed class UShortVariant : ValueNode
 
 	public override ValueNode Assign(ValueNode A)
 	{
-		this.fd(A.fd());
+		this.DataType(A.DataType());
 		switch (A.GetKind())
 		{
 		case ValueKind.Boolean:

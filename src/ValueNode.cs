@@ -2,12 +2,12 @@ using System;
 
 internal abstract class ValueNode
 {
-	public Type fd()
+	public Type DataType()
 	{
 		return this.type;
 	}
 
-	public void fd(Type A)
+	public void DataType(Type A)
 	{
 		this.type = A;
 	}
@@ -25,7 +25,7 @@ internal abstract class ValueNode
 
 	public virtual ValueNode Assign(ValueNode A)
 	{
-		this.fd(A.fd());
+		this.DataType(A.DataType());
 		this.Assign(A.GetBoxedValue());
 		return this;
 	}

@@ -33,10 +33,10 @@ public class ShortValueTests
 	{
 		var A = new ShortValue();
 		A.Amount(7);
-		A.fd(typeof(short));
+		A.DataType(typeof(short));
 		var B = (ShortValue)A.Copy();
 		Assert.Equal((short)7, B.Amount());
-		Assert.Equal(typeof(short), B.fd());
+		Assert.Equal(typeof(short), B.DataType());
 	}
 
 	[Fact]
