@@ -59,10 +59,10 @@ internal sealed class ShortValue : ValueNode
     switch (source.GetKind())
     {
       case ValueKind.Boolean:
-        this.Amount((short) System.Convert.ToByte(((BoolNode) source).GetValue()));
+        this.Amount(System.Convert.ToByte(((BoolNode) source).GetValue()));
         break;
       case ValueKind.Int16:
-        this.Amount((short) ((Int16Variant) source).GetValue());
+        this.Amount(((Int16Variant) source).GetValue());
         break;
       case ValueKind.Long:
         this.Amount((short) ((Int64Variant) source).GetValue());
@@ -77,7 +77,7 @@ internal sealed class ShortValue : ValueNode
         this.Amount((short) ((Int64Value) source).GetValue());
         break;
       case ValueKind.Numeric:
-        this.Amount(System.Convert.ToInt16((object) ((DecimalValue) source).GetValue()));
+        this.Amount(System.Convert.ToInt16(((DecimalValue) source).GetValue()));
         break;
       case ValueKind.UInt16:
         this.Amount((short) ((UShortVariant) source).GetValue());
@@ -95,7 +95,7 @@ internal sealed class ShortValue : ValueNode
         this.Amount((short) ((FloatNode) source).GetValue());
         break;
       case ValueKind.IntPtr:
-        this.Amount((short) (int) (System.IntPtr) ((IntPtrValue) source).GetValue());
+        this.Amount((short) (int) ((IntPtrValue) source).GetValue());
         break;
       case ValueKind.String:
         this.Amount(System.Convert.ToInt16(((StringValue) source).GetValue()));

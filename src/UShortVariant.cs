@@ -78,7 +78,7 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.Boolean:
 		{
 			var boolNode = (BoolNode)A;
-			this.SetValue((ushort)Convert.ToByte(boolNode.GetValue()));
+			this.SetValue(Convert.ToByte(boolNode.GetValue()));
 			break;
 		}
 		case ValueKind.Int16:
@@ -144,13 +144,13 @@ internal sealed class UShortVariant : ValueNode
 		case ValueKind.IntPtr:
 		{
 			var intPtrValue = (IntPtrValue)A;
-			this.SetValue((ushort)((IntPtr)intPtrValue.GetValue()).ToInt32());
+			this.SetValue((ushort)intPtrValue.GetValue().ToInt32());
 			break;
 		}
 		case ValueKind.UIntPtr:
 		{
 			var uintPtrValue = (UIntPtrValue)A;
-			this.SetValue((ushort)((UIntPtr)uintPtrValue.GetValue()).ToUInt32());
+			this.SetValue((ushort)uintPtrValue.GetValue().ToUInt32());
 			break;
 		}
 		case ValueKind.Float:
