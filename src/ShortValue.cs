@@ -12,13 +12,11 @@ internal sealed class ShortValue : ValueNode
     this.amount = value;
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override object GetBoxedValue()
   {
     return this.Amount();
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override void Assign(object value)
   {
     if (value is int)
@@ -47,7 +45,6 @@ internal sealed class ShortValue : ValueNode
     return copy;
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override ValueKind GetKind()
   {
     return ValueKind.Short;
