@@ -76,95 +76,50 @@ internal sealed class UShortVariant : ValueNode
 		switch (A.GetKind())
 		{
 		case ValueKind.Boolean:
-		{
-			var boolNode = (BoolNode)A;
-			this.SetValue(Convert.ToByte(boolNode.GetValue()));
+			this.SetValue(Convert.ToByte(((BoolNode)A).GetValue()));
 			break;
-		}
 		case ValueKind.Int16:
-		{
-			var int16Variant = (Int16Variant)A;
-			this.SetValue((ushort)int16Variant.GetValue());
+			this.SetValue((ushort)((Int16Variant)A).GetValue());
 			break;
-		}
 		case ValueKind.Short:
-		{
-			var shortValue = (ShortValue)A;
-			this.SetValue((ushort)shortValue.Amount());
+			this.SetValue((ushort)((ShortValue)A).Amount());
 			break;
-		}
 		case ValueKind.UInt32:
-		{
-			var uint32Variant = (UInt32Variant)A;
-			this.SetValue((ushort)uint32Variant.GetValue());
+			this.SetValue((ushort)((UInt32Variant)A).GetValue());
 			break;
-		}
 		case ValueKind.Long:
-		{
-			var int64Variant = (Int64Variant)A;
-			this.SetValue((ushort)int64Variant.GetValue());
+			this.SetValue((ushort)((Int64Variant)A).GetValue());
 			break;
-		}
 		case ValueKind.UInt16:
-		{
-			var other = (UShortVariant)A;
-			this.SetValue(other.GetValue());
+			this.SetValue(((UShortVariant)A).GetValue());
 			break;
-		}
 		case ValueKind.Decimal:
-		{
-			var decimalVariant = (DecimalVariant)A;
-			this.SetValue((ushort)decimalVariant.GetValue());
+			this.SetValue((ushort)((DecimalVariant)A).GetValue());
 			break;
-		}
 		case ValueKind.Int64:
-		{
-			var int64Value = (Int64Value)A;
-			this.SetValue((ushort)int64Value.GetValue());
+			this.SetValue((ushort)((Int64Value)A).GetValue());
 			break;
-		}
 		case ValueKind.Single:
-		{
-			var singleVariant = (SingleVariant)A;
-			this.SetValue((ushort)singleVariant.GetValue());
+			this.SetValue((ushort)((SingleVariant)A).GetValue());
 			break;
-		}
 		case ValueKind.Numeric:
-		{
-			var decimalValue = (DecimalValue)A;
-			this.SetValue(Convert.ToUInt16(decimalValue.GetValue()));
+			this.SetValue(Convert.ToUInt16(((DecimalValue)A).GetValue()));
 			break;
-		}
 		case ValueKind.String:
-		{
-			var stringValue = (StringValue)A;
-			this.SetValue(Convert.ToUInt16(stringValue.GetValue()));
+			this.SetValue(Convert.ToUInt16(((StringValue)A).GetValue()));
 			break;
-		}
 		case ValueKind.IntPtr:
-		{
-			var intPtrValue = (IntPtrValue)A;
-			this.SetValue((ushort)intPtrValue.GetValue().ToInt32());
+			this.SetValue((ushort)((IntPtrValue)A).GetValue().ToInt32());
 			break;
-		}
 		case ValueKind.UIntPtr:
-		{
-			var uintPtrValue = (UIntPtrValue)A;
-			this.SetValue((ushort)uintPtrValue.GetValue().ToUInt32());
+			this.SetValue((ushort)((UIntPtrValue)A).GetValue().ToUInt32());
 			break;
-		}
 		case ValueKind.Float:
-		{
-			var floatNode = (FloatNode)A;
-			this.SetValue((ushort)floatNode.GetValue());
+			this.SetValue((ushort)((FloatNode)A).GetValue());
 			break;
-		}
 		case ValueKind.Double:
-		{
-			var doubleNode = (DoubleNode)A;
-			this.SetValue((ushort)doubleNode.GetValue());
+			this.SetValue((ushort)((DoubleNode)A).GetValue());
 			break;
-		}
 		default:
 			throw new ArgumentOutOfRangeException();
 		}
