@@ -35,12 +35,11 @@ internal sealed class NamedRecord
 
 	private void Initialize(int A, string B)
 	{
-		var C = new object[]
+		Bootstrap.hc().ary(Bootstrap.hd(), "^LH!Uhr!>K", new object[]
 		{
 			this,
 			A,
 			B
-		};
-		Bootstrap.hc().ary(Bootstrap.hd(), "^LH!Uhr!>K", C);
+		});
 	}
 }
